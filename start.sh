@@ -4,5 +4,5 @@
 source "$(dirname "$0")/setup.sh"
 mono stubs/ErpRest/bin/Release/net48/ErpRest.exe 18080 &
 trap "kill $!" EXIT
-xvfb=(); [ -n "$DISPLAY" ] || xvfb=(xvfb-run -a)
+xvfb=(); [ -n "$DISPLAY" ] || xvfb=(xvfb-run -a -s "-screen 0 1920x1080x24")
 "${xvfb[@]}" mono src/bin/Release/net48/Print_system.exe

@@ -95,8 +95,8 @@ namespace Print_system
             string YCBH = txtYCBH.SkinTxt.Text.Trim();
             string KH = txtKH.SkinTxt.Text.Trim();
             string INPUT_TM = txtTM.SkinTxt.Text.Trim();
-            // %3D is the URL encoding of "=". An input that already starts with "=" gets it
-            // prepended, so "=ABC" is sent as "%3D=ABC".
+            // %3D is the URL encoding of "=". An input that starts with "=" asks for an exact
+            // match, so its "=" is sent as %3D: "=ABC" is sent as "%3DABC".
             string TMBS = "%3D";
             if (KH == "" && YCBH == "" && INPUT_TM == "")
             {
@@ -112,14 +112,14 @@ namespace Print_system
                 // of range.
                 if (YCBH.Substring(0, 1) == "=")
                 {
-                    YCBH= TMBS + YCBH;
+                    YCBH= TMBS + YCBH.Substring(1);
                 }
             }
             if (KH != null && KH != "")
             {
                 if (KH.Substring(0, 1) == "=")
                 {
-                    KH = TMBS + KH;
+                    KH = TMBS + KH.Substring(1);
                 }
             }
             // A barcode takes precedence. The other two boxes are cleared, and the barcode is kept

@@ -29,8 +29,9 @@ namespace DMSkin
                 CancelButton = cancel;
                 if (defaultButton == MessageBoxDefaultButton.Button2)
                 {
+                    // The default button takes the focus first, so Enter presses it.
                     AcceptButton = cancel;
-                    ActiveControl = cancel;
+                    ok.TabIndex = 1;
                 }
             }
             layout.Controls.Add(row);

@@ -11,7 +11,15 @@ namespace smprint
         static void Main(string[] args)
         {
             string line = string.Join(" ", args);
-            File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "smprint.log"), line + Environment.NewLine);
+            // Mono hands on a Windows path such as E:\print\smprint.exe with the working folder in
+            // front; without its drive it names this program's folder here (/print/).
+            string exe = Environment.GetCommandLineArgs()[0];
+            int drive = exe.IndexOf(":\\");
+            if (drive > 0)
+            {
+                exe = exe.Substring(drive + 1).Replace('\\', '/');
+            }
+            File.AppendAllText(Path.ChangeExtension(exe, ".log"), line + Environment.NewLine);
             Console.WriteLine(line);
         }
     }

@@ -33,6 +33,24 @@ namespace DMSkin
             e.Graphics.DrawRectangle(Pens.Gray, 0, 0, Width - 1, Height - 1);
         }
 
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            // Mono shows a hidden form's window again when it makes it anew (as setting
+            // ShowInTaskbar does): hide it once more.
+            if (!Visible)
+            {
+                BeginInvoke(new System.Action(() =>
+                {
+                    if (!Visible)
+                    {
+                        SetVisibleCore(true);
+                        SetVisibleCore(false);
+                    }
+                }));
+            }
+        }
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);

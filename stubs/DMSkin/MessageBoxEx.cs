@@ -31,6 +31,7 @@ namespace DMSkin
                 {
                     // The default button takes the focus first, so Enter presses it.
                     AcceptButton = cancel;
+                    cancel.TabIndex = 0;
                     ok.TabIndex = 1;
                 }
             }

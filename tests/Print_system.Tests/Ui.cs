@@ -95,9 +95,14 @@ namespace Print_system.Tests
             return Get<CCWin.SkinControl.SkinTextBox>(form, box).SkinTxt.Text;
         }
 
+        /// <summary>Every window the tests reach: Mono drops a hidden one from OpenForms.</summary>
+        private static readonly List<Form> reached = new List<Form>();
+
         public static T Open<T>() where T : Form
         {
-            return Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+            T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+            reached.Add(form);
+            return form;
         }
 
         /// <summary>
@@ -149,6 +154,7 @@ namespace Print_system.Tests
         {
             CloseAll();
             var login = new LoginForm();
+            reached.Add(login);
             login.Show();
             Type(login, "txtUser", user);
             Type(login, "txtPwd", password);
@@ -210,10 +216,12 @@ namespace Print_system.Tests
 
         public static void CloseAll()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            // Windows of WinForms' own, such as a tray balloon, go with their owners.
+            foreach (Form f in Application.OpenForms.Cast<Form>().Concat(reached).Where(f => f != null && !(f.GetType().Assembly == typeof(Form).Assembly)).ToList())
             {
                 f.Dispose();
             }
+            reached.Clear();
         }
     }
 }

@@ -22,6 +22,8 @@ namespace Print_system.Tests
 
             Ui.Click(view, "dmButtonMin1");
             Assert.True(Ui.Until(() => view.WindowState == FormWindowState.Minimized));
+            // Mono finalizes a tray icon that showed a balloon; taken off the tray, it has nothing to do then.
+            Ui.Get<NotifyIcon>(view, "tb").Visible = false;
         }
 
         [Fact]

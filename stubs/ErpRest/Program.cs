@@ -81,10 +81,6 @@ namespace ErpRest
                 {
                     answers.Add(new JObject { ["id"] = id, ["code"] = -1, ["message"] = "用户名或签名错误" });
                 }
-                else if ((string)transaction["command"] != "Query")
-                {
-                    answers.Add(new JObject { ["id"] = id, ["code"] = -2, ["message"] = "不支持的命令" });
-                }
                 else
                 {
                     answers.Add(Query(id, (JObject)transaction["params"]));

@@ -18,7 +18,7 @@ namespace Print_system.Tests
     /// </summary>
     public sealed class ErpFixture : IDisposable
     {
-        public static readonly string Root = FindRoot();
+        private static readonly string Root = FindRoot();
         private readonly Process erp;
 
         public ErpFixture()
@@ -68,11 +68,6 @@ namespace Print_system.Tests
         public static T Get<T>(object form, string field)
         {
             return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        public static void Set(object form, string field, object value)
-        {
-            form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
         }
 
         public static void Call(object form, string method, params object[] args)
@@ -181,7 +176,7 @@ namespace Print_system.Tests
 
         /// <summary>
         /// Opens the tag window of a barcode the way a user does: search the barcode, open the
-        /// product's barcode list, double-click the barcode there. Returns the tcForm and its list.
+        /// product's barcode list, double-click the barcode there; then test gets the tcForm and its list.
         /// </summary>
         public static void TagWindow(string barcode, Action<tcForm, TM_list> test)
         {
@@ -216,8 +211,7 @@ namespace Print_system.Tests
 
         public static void CloseAll()
         {
-            // Windows of WinForms' own, such as a tray balloon, go with their owners.
-            foreach (Form f in Application.OpenForms.Cast<Form>().Concat(reached).Where(f => f != null && !(f.GetType().Assembly == typeof(Form).Assembly)).ToList())
+            foreach (Form f in Application.OpenForms.Cast<Form>().Concat(reached).Where(f => f != null).ToList())
             {
                 f.Dispose();
             }

@@ -1,5 +1,5 @@
 // Stand-in for DMSkin.MainGIF of the DMSkin UI library (not on NuGet): a borderless form that
-// draws its header image (ImageGif) in ImageGifRectangle and can be dragged by its background.
+// draws its header image (ImageGif) in ImageGifRectangle.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -8,7 +8,6 @@ namespace DMSkin
     public class MainGIF : Form
     {
         private Image imageGif;
-        private Point dragStart;
 
         public MainGIF()
         {
@@ -30,7 +29,6 @@ namespace DMSkin
             {
                 e.Graphics.DrawImage(imageGif, ImageGifRectangle);
             }
-            e.Graphics.DrawRectangle(Pens.Gray, 0, 0, Width - 1, Height - 1);
         }
 
         protected override void OnHandleCreated(System.EventArgs e)
@@ -48,21 +46,6 @@ namespace DMSkin
                         SetVisibleCore(false);
                     }
                 }));
-            }
-        }
-
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            base.OnMouseDown(e);
-            dragStart = e.Location;
-        }
-
-        protected override void OnMouseMove(MouseEventArgs e)
-        {
-            base.OnMouseMove(e);
-            if (e.Button == MouseButtons.Left)
-            {
-                Location = new Point(Left + e.X - dragStart.X, Top + e.Y - dragStart.Y);
             }
         }
     }

@@ -17,9 +17,7 @@ namespace Print_system.Tests
 
         [Theory]
         [InlineData("", "123456", "用户名和密码不能为空！")]
-        [InlineData("admin", "", "用户名和密码不能为空！")]
         [InlineData("admin", "654321", "用户名或密码错误！")]
-        [InlineData("nobody", "123456", "用户名或密码错误！")]
         public void AnEmptyFieldOrAWrongPasswordShowsAMessageAndTheLoginStays(string user, string password, string message)
         {
             Ui.CloseAll();

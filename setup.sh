@@ -9,7 +9,11 @@ export MONO_IOMAP=all PATH="$PWD/stubs/print:$PATH"
 mkdir -p /print
 cp stubs/print/smprint/bin/Release/net48/smprint.exe stubs/print/DiagTool/bin/Release/net48/DiagTool_V163.exe /print/
 # CUPS stands for the Windows spooler, with two label printer queues.
-lpstat -r >/dev/null 2>&1 || { /usr/sbin/cupsd; sleep 1; }
+# lpstat -r exits 0 either way, so its words tell whether the scheduler runs.
+if ! lpstat -r 2>/dev/null | grep -q "scheduler is running"; then
+    /usr/sbin/cupsd
+    for i in $(seq 20); do lpstat -r 2>/dev/null | grep -q "scheduler is running" && break; sleep 0.5; done
+fi
 if [ -z "$(lpstat -e 2>/dev/null)" ]; then
     lpadmin -p LabelPrinter1 -E -v file:///dev/null
     lpadmin -p LabelPrinter2 -E -v file:///dev/null

@@ -17,7 +17,6 @@ namespace Print_system
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LoginForm));
             this.dmButtonCloseLight1 = new DMSkin.Controls.DMButtonCloseLight();
-            this.dmButtonMin1 = new DMSkin.Controls.DMButtonMin();
             this.skinLabel1 = new CCWin.SkinControl.SkinLabel();
             this.txtUser = new CCWin.SkinControl.SkinTextBox();
             this.skinLabel2 = new CCWin.SkinControl.SkinLabel();
@@ -35,15 +34,6 @@ namespace Print_system
             this.dmButtonCloseLight1.Size = new System.Drawing.Size(30, 27);
             this.dmButtonCloseLight1.TabIndex = 5;
             this.dmButtonCloseLight1.Click += new System.EventHandler(this.dmButtonCloseLight1_Click);
-            // 
-            // dmButtonMin1
-            // 
-            this.dmButtonMin1.BackColor = System.Drawing.Color.Transparent;
-            this.dmButtonMin1.Location = new System.Drawing.Point(354, 0);
-            this.dmButtonMin1.Name = "dmButtonMin1";
-            this.dmButtonMin1.Size = new System.Drawing.Size(30, 27);
-            this.dmButtonMin1.TabIndex = 4;
-            this.dmButtonMin1.Click += new System.EventHandler(this.dmButtonMin1_Click);
             // 
             // skinLabel1
             // 
@@ -125,7 +115,6 @@ namespace Print_system
             this.Controls.Add(this.skinLabel2);
             this.Controls.Add(this.txtUser);
             this.Controls.Add(this.skinLabel1);
-            this.Controls.Add(this.dmButtonMin1);
             this.Controls.Add(this.dmButtonCloseLight1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.ImageGif = global::Print_system.Properties.Resources.jnr_list;
@@ -144,7 +133,6 @@ namespace Print_system
         }
 
         private DMSkin.Controls.DMButtonCloseLight dmButtonCloseLight1;
-        private DMSkin.Controls.DMButtonMin dmButtonMin1;
         private CCWin.SkinControl.SkinLabel skinLabel1;
         private CCWin.SkinControl.SkinTextBox txtUser;
         private CCWin.SkinControl.SkinLabel skinLabel2;

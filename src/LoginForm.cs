@@ -23,11 +23,6 @@ namespace Print_system
             InitializeComponent();
         }
 
-        private void dmButtonMin1_Click(object sender, EventArgs e)
-        {
-            this.WindowState = FormWindowState.Minimized;
-        }
-
         private void dmButtonCloseLight1_Click(object sender, EventArgs e)
         {
             Application.Exit();

@@ -51,6 +51,7 @@ namespace Print_system.Tests
             Ui.Search(view, "", "=JN26B003", "");
             Assert.Equal(new[] { "JN26B003" }, Column(view, "NAME"));
             Assert.Equal(new[] { "无数据！" }, Ui.Search(view, "", "=JN26", ""));
+            Assert.Empty(Column(view, "NAME"));
         }
 
         [Fact]
@@ -63,15 +64,6 @@ namespace Print_system.Tests
             Assert.Equal(new[] { "JN26A002" }, Column(view, "NAME"));
             Assert.Equal("", Ui.Text(view, "txtYCBH"));
             Assert.Equal("", Ui.Text(view, "txtKH"));
-        }
-
-        [Fact]
-        public void NothingFoundShowsNoData()
-        {
-            WebView view = Ui.Login();
-
-            Assert.Equal(new[] { "无数据！" }, Ui.Search(view, "", "XYZ", ""));
-            Assert.Empty(Column(view, "NAME"));
         }
 
         [Fact]

@@ -70,9 +70,14 @@ namespace Print_system
                 if (!String.IsNullOrEmpty(currentRow.Cells["IMAGEURL"].Value.ToString()))
                 {
                     // The picture is downloaded on the UI thread and scaled to the picture box
-                    // size; any load failure leaves the designer's placeholder background.
-                    Bitmap bitmap = new Bitmap(Image.FromStream(WebRequest.Create(new Uri(currentRow.Cells["IMAGEURL"].Value.ToString())).GetResponse().GetResponseStream()), SPTP.Width, SPTP.Height);
-                    SPTP.Image = bitmap;
+                    // size; any load failure leaves the designer's placeholder background. The
+                    // response (with its stream) and the source image are released once scaled.
+                    using (WebResponse response = WebRequest.Create(new Uri(currentRow.Cells["IMAGEURL"].Value.ToString())).GetResponse())
+                    using (Image source = Image.FromStream(response.GetResponseStream()))
+                    {
+                        Bitmap bitmap = new Bitmap(source, SPTP.Width, SPTP.Height);
+                        SPTP.Image = bitmap;
+                    }
                 }
             }
             catch (Exception)
@@ -209,6 +214,11 @@ namespace Print_system
 
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A column header (row -1) is no barcode row: it opens nothing.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             // Invoke runs ShowChild synchronously on the UI thread.
             AsyncDelegate handler = new AsyncDelegate(ShowChild);
             handler.Invoke();

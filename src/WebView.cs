@@ -243,6 +243,11 @@ namespace Print_system
 
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A column header (row -1) is no product row: it opens nothing.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             AsyncDelegate calll = new AsyncDelegate(ShowChild);
             // Invoke runs ShowChild synchronously on the UI thread. ShowDialog blocks until the
             // tag dialog closes.

@@ -59,9 +59,14 @@ namespace Print_system
                 // slow server delays opening the window.
                 if (!string.IsNullOrEmpty(currentRow.Cells["IMAGEURL"].Value.ToString()))
                 {
-                    // Scaled to SPTP's size at construction. StretchImage also fits it later.
-                    var bitMap = new Bitmap(Image.FromStream(WebRequest.Create(new Uri(currentRow.Cells["IMAGEURL"].Value.ToString())).GetResponse().GetResponseStream()), SPTP.Width, SPTP.Height);
-                    this.SPTP.Image = bitMap;
+                    // Scaled to SPTP's size at construction. StretchImage also fits it later. The
+                    // response (with its stream) and the source image are released once scaled.
+                    using (WebResponse response = WebRequest.Create(new Uri(currentRow.Cells["IMAGEURL"].Value.ToString())).GetResponse())
+                    using (Image source = Image.FromStream(response.GetResponseStream()))
+                    {
+                        var bitMap = new Bitmap(source, SPTP.Width, SPTP.Height);
+                        this.SPTP.Image = bitMap;
+                    }
                 }
             }
             catch (Exception) { }

@@ -29,11 +29,11 @@ namespace Print_system
             this.UpdateStyles();
             dgvrMain = currentRow;
 
-            csz(currentRow);
+            ShowProduct(currentRow);
             this.tM = tM;
         }
 
-        private void csz(DataGridViewRow currentRow)
+        private void ShowProduct(DataGridViewRow currentRow)
         {
             try
             {
@@ -67,12 +67,12 @@ namespace Print_system
                 PRECOST.SkinTxt.Text= currentRow.Cells["PRECOST"].Value.ToString();
                 PRICELIST.SkinTxt.Text= currentRow.Cells["PRICELIST"].Value.ToString();
                 String image= currentRow.Cells["IMAGEURL"].Value.ToString();
-                if (!String.IsNullOrEmpty(currentRow.Cells["IMAGEURL"].Value.ToString()))
+                if (!String.IsNullOrEmpty(image))
                 {
                     // The picture is downloaded on the UI thread and scaled to the picture box
                     // size; any load failure leaves the designer's placeholder background. The
                     // response (with its stream) and the source image are released once scaled.
-                    using (WebResponse response = WebRequest.Create(new Uri(currentRow.Cells["IMAGEURL"].Value.ToString())).GetResponse())
+                    using (WebResponse response = WebRequest.Create(new Uri(image)).GetResponse())
                     using (Image source = Image.FromStream(response.GetResponseStream()))
                     {
                         Bitmap bitmap = new Bitmap(source, SPTP.Width, SPTP.Height);
@@ -109,12 +109,12 @@ namespace Print_system
             try
             {
                 
-                string apkey = LoginForm.userName;//isv主体申请的sip appkey
-                string apsecret = Helper.UserMd5(LoginForm.userpwd); //sip appkey对应的appSecret
+                string appKey = LoginForm.userName;//isv主体申请的sip appkey
+                string appSecret = Helper.UserMd5(LoginForm.userpwd); //sip appkey对应的appSecret
                 string timestamp = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff");
                 // The signature is MD5(appkey + timestamp + MD5(password)), and the same timestamp
                 // string is sent as sip_timestamp, so the two must stay identical.
-                string sign = Helper.UserMd5(apkey + timestamp + apsecret);
+                string sign = Helper.UserMd5(appKey + timestamp + appSecret);
                 string transactions = "";
                 string productName = JsonConvert.ToString(dgvrMain.Cells["NAME"].Value.ToString());
                 // JsonConvert.ToString quotes and escapes the name; stripping the outer quotes
@@ -126,13 +126,13 @@ namespace Print_system
                     "[{\"id\":1112,\"command\":\"Query\",\"params\":{\"count\":true,\"range\":100,\"start\":1,\"columns\": [\"ID\",\"NO\",\"M_PRODUCT_ID;NAME\",\"M_PRODUCT_ID;SERIALNO\",\"M_ATTRIBUTESETINSTANCE_ID;VALUE1_CODE\" ,\"M_ATTRIBUTESETINSTANCE_ID;VALUE1\",\"M_ATTRIBUTESETINSTANCE_ID;VALUE2_CODE\",\"M_ATTRIBUTESETINSTANCE_ID;VALUE2\",\"GET_PDT_VALUEPRICE(M_V_PRODUCT_ALIAS.ID)\",\"GET_PDT_VLUSNO(M_V_PRODUCT_ALIAS.ID)\",\"FORCODE\",\"PNUM\",\"M_PRODUCT_ID;IMAGEURL\"],params: {expr1: {condition: \"%3D" + productName + "\", column: \"M_PRODUCT_ID;NAME\"},expr2: {condition: \"%3DY\",column:\"ISACTIVE\"},combine: \"AND\"},\"table\":\"M_V_PRODUCT_ALIAS\"}}]";
                 //POST请求需要的字典
                 Dictionary<string, string> parameters = new Dictionary<string, string>();
-                parameters.Add("sip_appkey", apkey);
+                parameters.Add("sip_appkey", appKey);
                 parameters.Add("sip_timestamp", timestamp);
                 parameters.Add("sip_sign", sign);
                 parameters.Add("transactions", transactions);
                 //Post请求发生在这里。调用上面写的封装好的方法
-                string resut = Helper.Post(Convert.ToString(ConfigurationManager.AppSettings["rest"]), parameters);
-                JArray jarr = JArray.Parse(resut);
+                string result = Helper.Post(Convert.ToString(ConfigurationManager.AppSettings["rest"]), parameters);
+                JArray jarr = JArray.Parse(result);
                 foreach (JToken item in jarr)
                 {
                     JObject json = (JObject)item;
@@ -144,10 +144,10 @@ namespace Print_system
                         int total = Convert.ToInt32(json["count"]);
                         if (total > 0)
                         {
-                            JArray jarr1 = JArray.Parse(json["rows"].ToString());
-                            foreach (JToken item2 in jarr1)
+                            JArray rows = JArray.Parse(json["rows"].ToString());
+                            foreach (JToken item2 in rows)
                             {
-                                JArray j = (JArray)item2;
+                                JArray row = (JArray)item2;
                                 // The template height affects only rows added after it, overriding
                                 // the designer's 23.
                                 dataGridView1.RowTemplate.Height = 30;
@@ -155,7 +155,7 @@ namespace Print_system
                                 // columns: row index 1 (NO) goes to grid column 0 and index 0 (ID)
                                 // to the hidden id column. Changing the query column list or the
                                 // designer column order breaks this mapping.
-                                dataGridView1.Rows.Add(j[1], j[5], j[7], j[2], j[3], j[4], j[6], j[8], j[9], j[10], j[11],j[0],j[12]);
+                                dataGridView1.Rows.Add(row[1], row[5], row[7], row[2], row[3], row[4], row[6], row[8], row[9], row[10], row[11],row[0],row[12]);
                             }
                         }
                         else
@@ -193,8 +193,8 @@ namespace Print_system
             {
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
-                    string VALUE = Convert.ToString(dataGridView1.Rows[i].Cells[0].Value);
-                    if (tM.Equals(VALUE))
+                    string barcode = Convert.ToString(dataGridView1.Rows[i].Cells[0].Value);
+                    if (tM.Equals(barcode))
                     {
                         dataGridView1.Rows[i].Selected = true;
                     }
@@ -219,12 +219,8 @@ namespace Print_system
             {
                 return;
             }
-            // Invoke runs ShowChild synchronously on the UI thread.
-            AsyncDelegate handler = new AsyncDelegate(ShowChild);
-            handler.Invoke();
+            ShowChild();
         }
-
-        public delegate void AsyncDelegate();
 
         private bool ShowChildrenForm(string p_ChildrenFormText)
         {

@@ -97,7 +97,7 @@ namespace Print_system
             string INPUT_TM = txtTM.SkinTxt.Text.Trim();
             // %3D is the URL encoding of "=". An input that starts with "=" asks for an exact
             // match, so its "=" is sent as %3D: "=ABC" is sent as "%3DABC".
-            string TMBS = "%3D";
+            string encodedEquals = "%3D";
             if (KH == "" && YCBH == "" && INPUT_TM == "")
             {
                 Helper.Message("必须输入一个条件才能查询！", "提示");
@@ -112,14 +112,14 @@ namespace Print_system
                 // of range.
                 if (YCBH.Substring(0, 1) == "=")
                 {
-                    YCBH= TMBS + YCBH.Substring(1);
+                    YCBH= encodedEquals + YCBH.Substring(1);
                 }
             }
             if (KH != null && KH != "")
             {
                 if (KH.Substring(0, 1) == "=")
                 {
-                    KH = TMBS + KH.Substring(1);
+                    KH = encodedEquals + KH.Substring(1);
                 }
             }
             // A barcode takes precedence. The other two boxes are cleared, and the barcode is kept
@@ -145,7 +145,7 @@ namespace Print_system
                 string transactions = "";
                 if (INPUT_TM == "" ||INPUT_TM==null)
                 {
-                    // Column order here must stay in step with the em[] indexes used when adding
+                    // Column order here must stay in step with the row[] indexes used when adding
                     // rows. JsonEscape keeps a quote or backslash in the input from ending the
                     // condition string early. range 100 and start 1 cap a search at 100 rows.
                     transactions = "[{\"id\":10085,\"command\":\"Query\",\"params\":{\"count\":true,\"range\":100,\"start\":1,columns: [\"NAME\",\"VALUE\",\"SERIALNO\",\"M_DIM1_ID;ATTRIBNAME\",\"M_DIM19_ID;ATTRIBNAME\",\"M_DIM2_ID;ATTRIBNAME\",\"M_DIM3_ID;ATTRIBNAME\",\"M_DIM4_ID;ATTRIBNAME\",\"M_DIM5_ID;ATTRIBNAME\",\"M_DIM6_ID;ATTRIBNAME\",\"M_DIM7_ID;ATTRIBNAME\",\"M_DIM8_ID;ATTRIBNAME\",\"M_DIM18_ID;ATTRIBNAME\",\"M_DIM9_ID;ATTRIBNAME\",\"M_DIM10_ID;ATTRIBNAME\",\"M_DIM11_ID;ATTRIBNAME\",\"C_SUPPLIER_ID;code\",\"M_DIM20_ID;ATTRIBNAME\",\"JYY\",\"ZXBZ;ATTRIBCODE\",\"WWWKD;ATTRIBCODE\",\"UPTIME\",\"ENDTIME\",\"DIFSUPPLY\",\"M_SIZEGROUP_ID;NAME\",\"PRECOST\",\"PRICELIST\",\"IMAGEURL\"],params: {expr1: {expr1: {condition: \"" + JsonEscape(KH) + "\", column: \"NAME\"},expr2: {condition: \"" + JsonEscape(YCBH) + "\",column:\"SERIALNO\"},combine: \"AND\"},expr2: {condition: \"%3DY\",column:\"ISACTIVE\"},combine: \"AND\"},\"table\":\"M_PRODUCT\"}}]";//输入款号和原厂编号
@@ -163,10 +163,10 @@ namespace Print_system
                 parameters.Add("sip_timestamp", datetime);
                 parameters.Add("sip_sign", sign);
                 parameters.Add("transactions", transactions);
-                string rs1 = Helper.Post(Convert.ToString(ConfigurationManager.AppSettings["rest"]), parameters);
+                string result = Helper.Post(Convert.ToString(ConfigurationManager.AppSettings["rest"]), parameters);
                 // Only the first element of the response array is handled, because both branches
                 // return.
-                JArray jarr = JArray.Parse(rs1);
+                JArray jarr = JArray.Parse(result);
                 foreach (var n in jarr)
                 {
                     JObject jo = (JObject)n;
@@ -176,21 +176,21 @@ namespace Print_system
                         int jcount = Convert.ToInt32(jo["count"]);
                         if (jcount > 0)
                         {
-                            JArray jcontent = JArray.Parse(jo["rows"].ToString());
-                            foreach (var item in jcontent)
+                            JArray rows = JArray.Parse(jo["rows"].ToString());
+                            foreach (var item in rows)
                             {
-                                JArray em = (JArray)item;
+                                JArray row = (JArray)item;
                                 // RowTemplate.Height only affects rows added after it is set.
                                 dataGridView1.RowTemplate.Height = 30;
                                 // Rows fill the grid by position, so every query must list exactly
                                 // 28 columns in this order. The grid shows SERIALNO before VALUE
-                                // while both queries request VALUE second, hence em[2] then em[1].
+                                // while both queries request VALUE second, hence row[2] then row[1].
                                 // A row with fewer than 28 entries throws and ends in the catch
                                 // below.
-                                dataGridView1.Rows.Add(em[0], em[2], em[1], em[3], em[4], em[5], em[6], em[7], em[8],
-                                    em[9], em[10], em[11], em[12], em[13], em[14],
-                                  em[15], em[16], em[17], em[18], em[19], em[20], em[21], em[22], em[23], em[24], em[25]
-                                  , em[26], em[27]);
+                                dataGridView1.Rows.Add(row[0], row[2], row[1], row[3], row[4], row[5], row[6], row[7], row[8],
+                                    row[9], row[10], row[11], row[12], row[13], row[14],
+                                  row[15], row[16], row[17], row[18], row[19], row[20], row[21], row[22], row[23], row[24], row[25]
+                                  , row[26], row[27]);
 
                             }
                         }
@@ -226,7 +226,6 @@ namespace Print_system
                 Helper.Message(ex + "", "提示");
             }
         }
-        public delegate void AsyncDelegate();
         public void ShowChild()
         {
 
@@ -248,10 +247,8 @@ namespace Print_system
             {
                 return;
             }
-            AsyncDelegate calll = new AsyncDelegate(ShowChild);
-            // Invoke runs ShowChild synchronously on the UI thread. ShowDialog blocks until the
-            // tag dialog closes.
-            calll.Invoke();
+            // ShowDialog blocks until the barcode list closes.
+            ShowChild();
         }
 
         private void buttonCZ_Click(object sender, EventArgs e)
@@ -327,14 +324,14 @@ namespace Print_system
         {
             try
             {
-                using (Process compiler = new Process())
+                using (Process process = new Process())
                 {
-                    ProcessStartInfo process = new ProcessStartInfo("E:\\print\\DiagTool_V163.exe");
-                    compiler.StartInfo = process;
-                    compiler.Start();
+                    ProcessStartInfo info = new ProcessStartInfo("E:\\print\\DiagTool_V163.exe");
+                    process.StartInfo = info;
+                    process.Start();
                     // WaitForExit blocks this form until the printer setup tool closes. A missing
                     // executable is reported in the catch.
-                    compiler.WaitForExit();
+                    process.WaitForExit();
                     }
             }
             catch (Exception ex)

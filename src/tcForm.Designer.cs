@@ -641,7 +641,7 @@ namespace Print_system
             this.DYSL.SkinTxt.TabIndex = 0;
             this.DYSL.SkinTxt.WaterColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(127)))), ((int)(((byte)(127)))));
             this.DYSL.SkinTxt.WaterText = "";
-            this.DYSL.SkinTxt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.skinTextBox1_SkinTxt_KeyPress);
+            this.DYSL.SkinTxt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.DYSL_SkinTxt_KeyPress);
             this.DYSL.TabIndex = 5;
             // 
             // dy_lmb

@@ -17,12 +17,13 @@ namespace Print_system
     {
         private DataGridViewRow dgvrMain;
         /// <summary>
-        /// Stays "旧" unless the service returns a non-empty uda_30. xl treats "旧" as a request for
-        /// the old template list.
+        /// Stays "旧" unless the service returns a non-empty uda_30. LoadTemplates treats "旧" as a
+        /// request for the old template list.
         /// </summary>
-        private string ls_mdl = "旧";
+        private string productTemplate = "旧";
         /// <summary>
-        /// Only "5776" switches xl to the ENJOY list, so this default keeps the regular lists.
+        /// Only "5776" switches LoadTemplates to the ENJOY list, so this default keeps the regular
+        /// lists.
         /// </summary>
         private string M_DIM1_ID = "5777";
         private string objectid = "";
@@ -96,12 +97,12 @@ namespace Print_system
             // The two columns are read back by position, uda_30 as rows[0][0] and M_DIM1_ID as
             // rows[0][1], so their order here must not change. The query filters on ID against
             // objectid and on ISACTIVE.
-            string p_PInstance_ID = "[{\"id\":1112,\"command\":\"Query\",\"params\":{\"count\":true,\"range\":100,\"start\":1,\"columns\": [\"M_PRODUCT_ID;uda_30\",\"M_PRODUCT_ID;M_DIM1_ID\"],params: {expr1: {condition: \"%3D" + objectid + "\", column: \"ID\"},expr2: {condition: \"=Y\",column:\"ISACTIVE\"},combine: \"AND\"},\"table\":\"m_product_alias\"}}]";
+            string transactions = "[{\"id\":1112,\"command\":\"Query\",\"params\":{\"count\":true,\"range\":100,\"start\":1,\"columns\": [\"M_PRODUCT_ID;uda_30\",\"M_PRODUCT_ID;M_DIM1_ID\"],params: {expr1: {condition: \"%3D" + objectid + "\", column: \"ID\"},expr2: {condition: \"=Y\",column:\"ISACTIVE\"},combine: \"AND\"},\"table\":\"m_product_alias\"}}]";
             Dictionary<string, string> param = new Dictionary<string, string>();
             param.Add("sip_appkey", sip_appkey);
             param.Add("sip_timestamp", sip_timestamp);
             param.Add("sip_sign", sip_sign);
-            param.Add("transactions", p_PInstance_ID);
+            param.Add("transactions", transactions);
             string res = Helper.Post(Convert.ToString(ConfigurationManager.AppSettings["rest"]), param);
             JArray jarray = JArray.Parse(res);
 
@@ -110,19 +111,19 @@ namespace Print_system
                 string code = item["code"].ToString();
                 if (code.Equals("0"))
                 {
-                    // With a count of 0, ls_mdl and M_DIM1_ID keep their field defaults.
+                    // With a count of 0, productTemplate and M_DIM1_ID keep their field defaults.
                     int count = Convert.ToInt32(item["count"]);
                     if (count > 0)
                     {
                         JArray rows = JArray.Parse(item["rows"].ToString());
                         // Only the first returned row is used, even if range allows up to 100.
-                        ls_mdl = Convert.ToString(rows[0][0]);
+                        productTemplate = Convert.ToString(rows[0][0]);
                         M_DIM1_ID = Convert.ToString(rows[0][1]);
                         // Empty service values fall back to the same defaults the fields start
-                        // with, so xl always sees a non-empty value.
-                        if (ls_mdl == null || ls_mdl == "")
+                        // with, so LoadTemplates always sees a non-empty value.
+                        if (productTemplate == null || productTemplate == "")
                         {
-                            ls_mdl = "旧";
+                            productTemplate = "旧";
                         }
                         if (M_DIM1_ID == null || M_DIM1_ID == "")
                         {
@@ -132,17 +133,18 @@ namespace Print_system
                 }
                 else
                 {
-                    // Returning here skips xl, so DYMB stays empty. Printing then has no selected
-                    // item, and the cast yields null. Reading its ID throws, and the print handler
-                    // reports that exception.
+                    // Returning here skips LoadTemplates, so DYMB stays empty. Printing then has no
+                    // selected item, and the cast yields null. Reading its ID throws, and the print
+                    // handler reports that exception.
                     Helper.Message("系统错误！", "提示");
                     this.Refresh();
                     return;
                 }
             }
-            // Load always passes "lmb", and xl shows the old list whenever qh is "lmb". So the
-            // "模板N" list appears only after 新模板 (dy_xmb) is pressed, unless M_DIM1_ID is "5776".
-            xl("lmb");
+            // Load always passes "lmb", and LoadTemplates shows the old list whenever templateSet is
+            // "lmb". So the "模板N" list appears only after 新模板 (dy_xmb) is pressed, unless
+            // M_DIM1_ID is "5776".
+            LoadTemplates("lmb");
         }
 
         private void dmButton1_Click(object sender, EventArgs e)
@@ -150,7 +152,7 @@ namespace Print_system
             try
             {
                 ListItem SelectItem = (ListItem)DYMB.SelectedItem;
-                string text = SelectItem.ID;
+                string templateId = SelectItem.ID;
                 string num = this.DYSL.SkinTxt.Text.Trim();
                 // "0" and empty text become 1. MaxLength is 11, so a value above int.MaxValue such
                 // as "99999999999" throws OverflowException. Non-numeric text throws
@@ -164,7 +166,7 @@ namespace Print_system
                 {
                     // The program receives three space-separated arguments in this order:
                     // objectid, quantity, template ID.
-                    ProcessStartInfo info = new ProcessStartInfo(@"E:\print\smprint.exe", objectid + " " + num + " " + text);
+                    ProcessStartInfo info = new ProcessStartInfo(@"E:\print\smprint.exe", objectid + " " + num + " " + templateId);
                     p.StartInfo = info;
                     p.Start();
                     // Blocks the UI until the print program exits.
@@ -178,15 +180,15 @@ namespace Print_system
             }
         }
 
-        private void skinTextBox1_SkinTxt_KeyPress(object sender, KeyPressEventArgs e)
+        private void DYSL_SkinTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Backspace (8) and digits pass. Every other key is swallowed.
-            if ((e.KeyChar != 8) && (!Char.IsDigit(e.KeyChar))) e.Handled = true;
+            // Backspace and digits pass. Every other key is swallowed.
+            if ((e.KeyChar != (char)Keys.Back) && (!Char.IsDigit(e.KeyChar))) e.Handled = true;
         }
 
         /// <summary>
         /// Only mdl IDs have previews. The old and ENJOY IDs, and mdl04, show nophoto. This also
-        /// runs when xl sets SelectedItem.
+        /// runs when LoadTemplates sets SelectedItem.
         /// </summary>
         private void DYMB_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -263,28 +265,28 @@ namespace Print_system
 
         private void dy_lmb_Click(object sender, EventArgs e)
         {
-            // xl appends, so the old entries are cleared first.
+            // LoadTemplates appends, so the old entries are cleared first.
             this.DYMB.Items.Clear();
-            xl("lmb");
+            LoadTemplates("lmb");
         }
 
         private void dy_xmb_Click(object sender, EventArgs e)
         {
-            // xl appends, so the old entries are cleared first.
+            // LoadTemplates appends, so the old entries are cleared first.
             this.DYMB.Items.Clear();
-            xl("xmb");
+            LoadTemplates("xmb");
         }
 
         /// <summary>
-        /// Fills DYMB with one template list and preselects from ls_mdl. It only appends, so
+        /// Fills DYMB with one template list and preselects from productTemplate. It only appends, so
         /// callers clear Items first. Load can skip that because the designer adds no items.
         /// </summary>
-        private void xl(string qh)
+        private void LoadTemplates(string templateSet)
         {
             try
             {
-                // "5776" is checked before qh, so both template buttons rebuild the same ENJOY
-                // list for such a product.
+                // "5776" is checked before templateSet, so both template buttons rebuild the same
+                // ENJOY list for such a product.
                 if ("5776".Equals(M_DIM1_ID))
                 {
                     ListItem item1 = new ListItem("ENDP", "ENJOY合格证(女装专用)");
@@ -299,15 +301,15 @@ namespace Print_system
                     this.DYMB.Items.Add(item3);
                     // Matched against the service value, not against the display text. Any
                     // unmatched value falls back to item1.
-                    if ("ENJOY合格证".Equals(this.ls_mdl))
+                    if ("ENJOY合格证".Equals(this.productTemplate))
                     {
                         this.DYMB.SelectedItem = item1;
                     }
-                    else if ("ENJOY正向对折".Equals(this.ls_mdl))
+                    else if ("ENJOY正向对折".Equals(this.productTemplate))
                     {
                         this.DYMB.SelectedItem = item2;
                     }
-                    else if ("ENJOY反向对折".Equals(this.ls_mdl))
+                    else if ("ENJOY反向对折".Equals(this.productTemplate))
                     {
                         this.DYMB.SelectedItem = item3;
                     }
@@ -319,9 +321,9 @@ namespace Print_system
                 }
                 else
                 {
-                    // This branch always preselects "cls" and ignores ls_mdl. A service value of
-                    // "旧" keeps this list even after 新模板 is pressed.
-                    if (("旧".Equals(this.ls_mdl)) || "lmb".Equals(qh))
+                    // This branch always preselects "cls" and ignores productTemplate. A service value
+                    // of "旧" keeps this list even after 新模板 is pressed.
+                    if (("旧".Equals(this.productTemplate)) || "lmb".Equals(templateSet))
                     {
                         ListItem item1 = new ListItem("jp2", "正向精品对折");
                         ListItem item2 = new ListItem("jp3", "反向精品对折");
@@ -368,63 +370,63 @@ namespace Print_system
                         this.DYMB.Items.Add(item14);
                         this.DYMB.Items.Add(item15);
                         // The service value "模板N" selects itemN. Unknown values select item1.
-                        if ("模板1".Equals(this.ls_mdl))
+                        if ("模板1".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item1;
                         }
-                        else if ("模板2".Equals(this.ls_mdl))
+                        else if ("模板2".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item2;
                         }
-                        else if ("模板3".Equals(this.ls_mdl))
+                        else if ("模板3".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item3;
                         }
-                        else if ("模板4".Equals(this.ls_mdl))
+                        else if ("模板4".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item4;
                         }
-                        else if ("模板5".Equals(this.ls_mdl))
+                        else if ("模板5".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item5;
                         }
-                        else if ("模板6".Equals(this.ls_mdl))
+                        else if ("模板6".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item6;
                         }
-                        else if ("模板7".Equals(this.ls_mdl))
+                        else if ("模板7".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item7;
                         }
-                        else if ("模板8".Equals(this.ls_mdl))
+                        else if ("模板8".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item8;
                         }
-                        else if ("模板9".Equals(this.ls_mdl))
+                        else if ("模板9".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item9;
                         }
-                        else if ("模板10".Equals(this.ls_mdl))
+                        else if ("模板10".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item10;
                         }
-                        else if ("模板11".Equals(this.ls_mdl))
+                        else if ("模板11".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item11;
                         }
-                        else if ("模板12".Equals(this.ls_mdl))
+                        else if ("模板12".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item12;
                         }
-                        else if ("模板13".Equals(this.ls_mdl))
+                        else if ("模板13".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item13;
                         }
-                        else if ("模板14".Equals(this.ls_mdl))
+                        else if ("模板14".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item14;
                         }
-                        else if ("模板15".Equals(this.ls_mdl))
+                        else if ("模板15".Equals(this.productTemplate))
                         {
                             this.DYMB.SelectedItem = item15;
                         }

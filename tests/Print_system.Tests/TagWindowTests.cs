@@ -44,10 +44,10 @@ namespace Print_system.Tests
                 Assert.Equal("cls", Selected(form));
 
                 var press = new KeyPressEventArgs('a');
-                Ui.Call(form, "skinTextBox1_SkinTxt_KeyPress", null, press);
+                Ui.Call(form, "DYSL_SkinTxt_KeyPress", null, press);
                 Assert.True(press.Handled);
                 press = new KeyPressEventArgs('7');
-                Ui.Call(form, "skinTextBox1_SkinTxt_KeyPress", null, press);
+                Ui.Call(form, "DYSL_SkinTxt_KeyPress", null, press);
                 Assert.False(press.Handled);
 
                 Ui.Click(form, "dmButtonMin1");

@@ -51,7 +51,7 @@ namespace Print_system
                 parameters.Add("sip_timestamp", timestamp);
                 parameters.Add("sip_sign", sign);
                 parameters.Add("transactions", transactions);
-                JObject jo = (JObject)JArray.Parse(Helper.Post(Convert.ToString(ConfigurationManager.AppSettings["rest"]), parameters))[0];
+                JObject jo = (JObject)JArray.Parse(Helper.Post(ConfigurationManager.AppSettings["rest"], parameters))[0];
                 if (jo["code"].ToString().Equals("0") && Convert.ToInt32(jo["count"]) > 0)
                 {
                     userName = user;

@@ -131,7 +131,7 @@ namespace Print_system
                 parameters.Add("sip_sign", sign);
                 parameters.Add("transactions", transactions);
                 //Post请求发生在这里。调用上面写的封装好的方法
-                string result = Helper.Post(Convert.ToString(ConfigurationManager.AppSettings["rest"]), parameters);
+                string result = Helper.Post(ConfigurationManager.AppSettings["rest"], parameters);
                 JArray jarr = JArray.Parse(result);
                 foreach (JToken item in jarr)
                 {

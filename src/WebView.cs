@@ -163,7 +163,7 @@ namespace Print_system
                 parameters.Add("sip_timestamp", datetime);
                 parameters.Add("sip_sign", sign);
                 parameters.Add("transactions", transactions);
-                string result = Helper.Post(Convert.ToString(ConfigurationManager.AppSettings["rest"]), parameters);
+                string result = Helper.Post(ConfigurationManager.AppSettings["rest"], parameters);
                 // Only the first element of the response array is handled, because both branches
                 // return.
                 JArray jarr = JArray.Parse(result);

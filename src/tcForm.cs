@@ -103,7 +103,7 @@ namespace Print_system
             param.Add("sip_timestamp", sip_timestamp);
             param.Add("sip_sign", sip_sign);
             param.Add("transactions", transactions);
-            string res = Helper.Post(Convert.ToString(ConfigurationManager.AppSettings["rest"]), param);
+            string res = Helper.Post(ConfigurationManager.AppSettings["rest"], param);
             JArray jarray = JArray.Parse(res);
 
             foreach (JObject item in jarray)
